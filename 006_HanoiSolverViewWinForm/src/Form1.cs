@@ -41,7 +41,7 @@ namespace HanoiSolverViewWinForm
                 else
                     break;
 
-            txt.Lines = newValue;
+            txt.Text = string.Join("\r\n", newValue ?? new string[0]);
         }
 
         // Implementation of IView interface
