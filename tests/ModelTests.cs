@@ -9,9 +9,8 @@ public class ModelTests
     [Fact]
     public void BothModelsRaiseTheMovesThatSolveThreeDiscs()
     {
-        var expected = new List<Tuple<int, int>>();
-        foreach (int[] m in new[] { new[] { 1, 2 }, new[] { 1, 3 }, new[] { 2, 3 }, new[] { 1, 2 }, new[] { 3, 1 }, new[] { 3, 2 }, new[] { 1, 2 } })
-            expected.Add(Tuple.Create(m[0], m[1]));
+        var expected = new[] { Tuple.Create(1, 2), Tuple.Create(1, 3), Tuple.Create(2, 3), Tuple.Create(1, 2),
+                               Tuple.Create(3, 1), Tuple.Create(3, 2), Tuple.Create(1, 2) };
         foreach (IModel model in new IModel[] { new HanoiRecursiveSolver(), new HanoiRecursiveSolverFSharp() })
         {
             var moves = new List<Tuple<int, int>>();
