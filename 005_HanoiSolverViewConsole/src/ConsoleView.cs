@@ -17,7 +17,7 @@ namespace HanoiSolverViewConsole {
 
         public ConsoleView(IModel model, int numberOfDiscs) {
             myModel = model;
-            HanoiPresenter presenter = new HanoiPresenter(this, model);
+            presenter = new HanoiPresenter(this, model);
             presenter.setNumberOfDiscs(numberOfDiscs);
             presenter.solve();
             // Waits for Enter so the final drawing stays visible before the program closes.
