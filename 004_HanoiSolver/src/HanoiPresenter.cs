@@ -53,7 +53,7 @@ namespace HanoiSolver
                 i++;
             }
             // A move from an empty pin gives i of 0 and index -1, which throws.
-            int boxSize = fromPin[i-1];
+            int discSize = fromPin[i-1];
             fromPin[i-1] = 0;
             i = 0;
             // No length check here: with n discs at most n can sit on a pin, so a free slot always
@@ -61,7 +61,7 @@ namespace HanoiSolver
             while(toPin[i] != 0) {
                 i++;
             }
-            toPin[i] = boxSize;
+            toPin[i] = discSize;
             //view måste uppdateras efter varje flytt
             update(from);
             update(to);
